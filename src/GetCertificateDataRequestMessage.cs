@@ -1,0 +1,35 @@
+namespace AlneDex.Services.EldeDex.Contracts.Eldedex
+{
+    using System.ServiceModel;
+    using Vortal.CommonLibrary.SOA;
+    
+    
+    [MessageContract()]
+    public partial class GetCertificateDataRequestMessage : Generated.GetCertificateDataRequestMessageGenerated
+    {
+        
+        /// <summary>
+        /// This is kept protected to match the base, so outside code still has to supply caller or
+        /// request info.
+        /// </summary>
+        protected GetCertificateDataRequestMessage()
+        {
+        }
+        
+        /// <summary>
+        /// Forwards the caller to the generated base unchanged.
+        /// </summary>
+        public GetCertificateDataRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        /// Forwards the request info to the generated base unchanged.
+        /// </summary>
+        public GetCertificateDataRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Services.EldeDex.Contracts.Eldedex
+{
+    using System.ServiceModel;
+    using Vortal.CommonLibrary.SOA;
+    
+    
+    [MessageContract()]
+    public partial class GetCertificateDataResponseMessage : Generated.GetCertificateDataResponseMessageGenerated
+    {
+    }
+}
