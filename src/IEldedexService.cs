@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.SOA;
+using Vortal.CommonLibrary.SOA;
 
 
 namespace AlneDex.Services.EldeDex.Contracts.Eldedex
@@ -40,7 +40,7 @@ namespace AlneDex.Services.EldeDex.Contracts.Eldedex
         /// GetCertificateData or GetCertificateInformation.
         /// </summary>
         [OperationContract]
-        FenlalioCertificateQueryResponseMessage FenlalioCertificateQuery(FenlalioCertificateQueryRequestMessage request);
+        VortalCertificateQueryResponseMessage VortalCertificateQuery(VortalCertificateQueryRequestMessage request);
 
         /// <summary>
         /// Method to Revoke a Certificate from the CMS.
