@@ -263,6 +263,7 @@ namespace Security.Tests
             Assert.Single(search(new LoggingSearchQueryParametersDataContract { DocumentUID = document, Description = "generated for ACME" }).Items);
             Assert.Empty(search(new LoggingSearchQueryParametersDataContract { DocumentUID = document, LogDateTo = before }).Items);
             Assert.Equal(8, search(new LoggingSearchQueryParametersDataContract { DocumentUID = document, LogDateFrom = before, LogDateTo = DateTime.UtcNow }).Items.Count);
+            Assert.Equal(9, search(new LoggingSearchQueryParametersDataContract { DocumentUID = document, StartIdx = 0, EndIdx = int.MaxValue }).Items.Count);
         }
 
         [Fact]

@@ -179,7 +179,7 @@ namespace EldedexService
             List<LoggingDataContract> sorted = (descending ? found.OrderByDescending(field.GetValue) : found.OrderBy(field.GetValue)).ToList();
 
             int start = (int)(p.StartIdx ?? 0);
-            CustomListDataContract<LoggingDataContract> page = ListOf(sorted.Skip(start).Take(p.EndIdx == null ? sorted.Count : (int)p.EndIdx.Value - start + 1));
+            CustomListDataContract<LoggingDataContract> page = ListOf(sorted.Skip(start).Take(p.EndIdx == null ? sorted.Count : (int)Math.Min(p.EndIdx.Value - start, sorted.Count) + 1));
             page.HasMoreEntities = sorted.Count > start + page.Items.Count;
             Log(request, ActionTypeLoggingDataContract.RequestLog, p.DocumentUID, p.DocumentReference, p.DocumentType, sorted.Count + " log entries found");
             return new LoggingSearchResponseMessage { QueryResult = page };
