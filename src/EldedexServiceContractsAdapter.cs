@@ -16,10 +16,7 @@ namespace AlneDex.Services.EldeDex.Contracts.Eldedex
             if (ent != null)
             {
                 result = new AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateCreateDataContract();
-                // This inner null check is already guaranteed by the outer one, so only
-                // InternalUID sits under it; every following assignment runs unconditionally.
-                if (ent != null)
-                    result.InternalUID = ent.InternalUID;
+                result.InternalUID = ent.InternalUID;
                 result.UserCode = ent.UserCode;
                 result.UserDisplayName = ent.UserDisplayName;
                 result.DocumentReference = ent.DocumentReference;
@@ -68,8 +65,7 @@ namespace AlneDex.Services.EldeDex.Contracts.Eldedex
             if (ent != null)
             {
                 result = new AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateUpdateDataContract();
-                if (ent != null)
-                    result.InternalUID = ent.InternalUID;
+                result.InternalUID = ent.InternalUID;
                 result.UserCode = ent.UserCode;
                 result.UserDisplayName = ent.UserDisplayName;
                 result.DocumentReference = ent.DocumentReference;
@@ -120,8 +116,7 @@ namespace AlneDex.Services.EldeDex.Contracts.Eldedex
             if (ent != null)
             {
                 result = new AlneDex.Services.EldeDex.Contracts.Eldedex.LoggingCreateDataContract();
-                if (ent != null)
-                    result.InternalUID = ent.InternalUID;
+                result.InternalUID = ent.InternalUID;
                 result.UserCode = ent.UserCode;
                 result.UserDisplayName = ent.UserDisplayName;
                 result.DocumentReference = ent.DocumentReference;
@@ -158,8 +153,7 @@ namespace AlneDex.Services.EldeDex.Contracts.Eldedex
             if (ent != null)
             {
                 result = new AlneDex.Services.EldeDex.Contracts.Eldedex.LoggingUpdateDataContract();
-                if (ent != null)
-                    result.InternalUID = ent.InternalUID;
+                result.InternalUID = ent.InternalUID;
                 result.UserCode = ent.UserCode;
                 result.UserDisplayName = ent.UserDisplayName;
                 result.DocumentReference = ent.DocumentReference;
